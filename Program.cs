@@ -3,7 +3,6 @@ using UnityEngine;
 
 var sprite = new fadeeffects ();
 var gun = new localbulletjs { BulletPrefab = new Transform () };
-gun.transform.forward = Vector3.UnitX;
 sprite.Start ();
 gun.Start ();
 for (Time.deltaTime = 1 / 60f; Time.frameCount < 200;){

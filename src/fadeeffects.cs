@@ -38,6 +38,7 @@ public class fadeeffects : MonoBehaviour
 			renderer.material.color = Color.Lerp( colorStart, colorEnd, t / duration );
 			yield return null;
 		}
+		renderer.material.color = colorEnd;
 	}
 	
 	public virtual void Main (){}

@@ -15,8 +15,8 @@ public class localbulletjs : MonoBehaviour
 		if( value % 100 == 0 ){
 		var Bullet = (Transform) Instantiate( BulletPrefab, new Vector3 (51, -6, 0), Quaternion.identity );
 
-		// The push is the negated forward direction scaled by force.
-		Bullet.rigidbody2D.AddForce((Vector2)(-transform.forward * force));
+		// The push is the negated right (2D forward) direction scaled by force.
+		Bullet.rigidbody2D.AddForce((Vector2)(-transform.right * force));
 		
 		
 		

@@ -21,7 +21,7 @@ namespace UnityEngine {
 		public void StartCoroutine (IEnumerator routine) => coroutines.Add (routine);
 	}
 	public class Transform : Object {
-		public Vector3 forward = Vector3.UnitZ, position;
+		public Vector3 right = Vector3.UnitX, position;
 		public Rigidbody2D rigidbody2D;
 	}
 	public class Rigidbody2D {
