@@ -13,7 +13,7 @@ public class localbulletjs : MonoBehaviour
 		
 		// Fires on every hundredth frame, so the rate depends on frame rate.
 		if( value % 100 == 0 ){
-		var Bullet = (Transform) Instantiate( BulletPrefab, new Vector3 (51, -6, 0), Quaternion.identity );
+		var Bullet = Instantiate( BulletPrefab, new Vector3 (51, -6, 0), Quaternion.identity );
 
 		// The push is the negated right (2D forward) direction scaled by force.
 		Bullet.rigidbody2D.AddForce((Vector2)(-transform.right * force));

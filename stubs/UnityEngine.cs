@@ -6,8 +6,8 @@ using System.Collections.Generic;
 namespace UnityEngine {
 	public class Object {
 		public static List<Object> scene = new ();
-		public static Object Instantiate (Object original, Vector3 position, Quaternion rotation){
-			var copy = (Transform) original.MemberwiseClone ();
+		public static T Instantiate<T> (T original, Vector3 position, Quaternion rotation) where T : Transform {
+			var copy = (T) original.MemberwiseClone ();
 			copy.position = position;
 			copy.rigidbody2D = new ();
 			scene.Add (copy);
