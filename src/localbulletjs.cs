@@ -16,7 +16,7 @@ public class localbulletjs : MonoBehaviour
 		var Bullet = Instantiate( BulletPrefab, new Vector3 (51, -6, 0), Quaternion.identity );
 
 		// The push is the negated right (2D forward) direction scaled by force.
-		Bullet.rigidbody2D.AddForce((Vector2)(-transform.right * force));
+		Bullet.rigidbody2D.AddForce(-transform.right * force);
 		
 		
 		

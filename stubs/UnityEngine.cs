@@ -39,7 +39,7 @@ namespace UnityEngine {
 		public static Color Lerp (Color a, Color b, float t) => new (a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);
 	}
 	public record struct Vector2 (float x, float y){
-		public static explicit operator Vector2 (Vector3 v) => new (v.X, v.Y);
+		public static implicit operator Vector2 (Vector3 v) => new (v.X, v.Y);
 	}
 	public struct Quaternion { public static Quaternion identity; }
 	public enum KeyCode { V }
